@@ -55,7 +55,6 @@ namespace RuntimeRibbon
       // 
       // CrateRibbon
       // 
-      this.CrateRibbon.DialogResult = System.Windows.Forms.DialogResult.OK;
       this.CrateRibbon.Location = new System.Drawing.Point(12, 367);
       this.CrateRibbon.Name = "CrateRibbon";
       this.CrateRibbon.Size = new System.Drawing.Size(107, 23);

@@ -57,8 +57,7 @@ namespace RuntimeRibbon
       // is selected.
       menuSelected = new List<string>();
       int maxNumber;
-      // Accepts only integers 1 to 5. The button's DialogResult is OK, so the dialog still closes
-      // after this return, with menuSelected empty and m_createRibbon unchanged.
+      // Accepts only integers 1 to 5; otherwise the dialog stays open so the number can be corrected.
       if (!int.TryParse(MaxNumber.Text, out maxNumber) || maxNumber < 1 || maxNumber > 5)
       {
         MessageBox.Show("Il numero di righe deve essere compreso tra 1 e 5!");
@@ -72,6 +71,7 @@ namespace RuntimeRibbon
         menuSelected.Add(str);
       }
       m_createRibbon = true;
+      DialogResult = DialogResult.OK;
     }
 
     /// <summary>

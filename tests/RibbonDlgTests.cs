@@ -73,6 +73,33 @@ namespace RuntimeRibbon.Tests
     }
 
     [Fact]
+    public void Create_WithInvalidNumber_ShowsMessageAndStaysOpen()
+    {
+      using (RibbonDlg dlg = Open())
+      using (Timer timer = new Timer { Interval = 200 })
+      {
+        bool shown = false;
+        // Sotto Mono la MessageBox e' un form in Application.OpenForms: la chiude il timer.
+        timer.Tick += (s, e) =>
+        {
+          Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != dlg);
+          if (box == null) return;
+          timer.Stop();
+          shown = true;
+          box.Close();
+        };
+        Choose(dlg, "Beam");
+        Find<TextBox>(dlg, "MaxNumber").Text = "9";
+        timer.Start();
+        Find<Button>(dlg, "CrateRibbon").PerformClick();
+        Assert.True(shown);
+        Assert.False(dlg.m_createRibbon);
+        Assert.Empty(dlg.menuSelected);
+        Assert.Equal(DialogResult.None, dlg.DialogResult);
+      }
+    }
+
+    [Fact]
     public void Remove_ReadsToolbarsOnly()
     {
       using (RibbonDlg dlg = Open())
