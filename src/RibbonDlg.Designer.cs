@@ -32,7 +32,7 @@ namespace RuntimeRibbon
     {
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RibbonDlg));
       this.MenuList = new System.Windows.Forms.ListBox();
-      this.CrateRibbon = new System.Windows.Forms.Button();
+      this.CreateRibbon = new System.Windows.Forms.Button();
       this.CancelButton = new System.Windows.Forms.Button();
       this.textBox1 = new System.Windows.Forms.TextBox();
       this.IxraRixLink = new System.Windows.Forms.LinkLabel();
@@ -53,15 +53,15 @@ namespace RuntimeRibbon
       this.MenuList.Sorted = true;
       this.MenuList.TabIndex = 0;
       // 
-      // CrateRibbon
+      // CreateRibbon
       // 
-      this.CrateRibbon.Location = new System.Drawing.Point(12, 367);
-      this.CrateRibbon.Name = "CrateRibbon";
-      this.CrateRibbon.Size = new System.Drawing.Size(107, 23);
-      this.CrateRibbon.TabIndex = 1;
-      this.CrateRibbon.Text = "Creazione Ribbon";
-      this.CrateRibbon.UseVisualStyleBackColor = true;
-      this.CrateRibbon.Click += new System.EventHandler(this.CrateRibbon_Click);
+      this.CreateRibbon.Location = new System.Drawing.Point(12, 367);
+      this.CreateRibbon.Name = "CreateRibbon";
+      this.CreateRibbon.Size = new System.Drawing.Size(107, 23);
+      this.CreateRibbon.TabIndex = 1;
+      this.CreateRibbon.Text = "Creazione Ribbon";
+      this.CreateRibbon.UseVisualStyleBackColor = true;
+      this.CreateRibbon.Click += new System.EventHandler(this.CreateRibbon_Click);
       // 
       // CancelButton
       // 
@@ -146,7 +146,7 @@ namespace RuntimeRibbon
       this.Controls.Add(this.IxraRixLink);
       this.Controls.Add(this.textBox1);
       this.Controls.Add(this.CancelButton);
-      this.Controls.Add(this.CrateRibbon);
+      this.Controls.Add(this.CreateRibbon);
       this.Controls.Add(this.MenuList);
       this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
       this.Name = "RibbonDlg";
@@ -160,7 +160,7 @@ namespace RuntimeRibbon
     #endregion
 
     private ListBox MenuList;
-    private Button CrateRibbon;
+    private Button CreateRibbon;
     private Button CancelButton;
     private TextBox textBox1;
     private LinkLabel IxraRixLink;

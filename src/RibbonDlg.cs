@@ -51,7 +51,7 @@ namespace RuntimeRibbon
       MaxNumber.Text = "2";
     }
 
-    private void CrateRibbon_Click(object sender, EventArgs e)
+    private void CreateRibbon_Click(object sender, EventArgs e)
     {
       // A new list each click, so no earlier selection carries over; it stays empty when nothing
       // is selected.

@@ -63,7 +63,7 @@ namespace RuntimeRibbon.Tests
         Choose(dlg, "Beam", "CPAK");
         Find<TextBox>(dlg, "MaxNumber").Text = "3";
         Find<RadioButton>(dlg, "rMaxBtnPerRow").Checked = true;
-        Find<Button>(dlg, "CrateRibbon").PerformClick();
+        Find<Button>(dlg, "CreateRibbon").PerformClick();
         Assert.Equal(new[] { "Beam", "CPAK" }, dlg.menuSelected);
         Assert.Equal(3, dlg.m_MaxNumber);
         Assert.True(dlg.m_bNbr);
@@ -91,7 +91,7 @@ namespace RuntimeRibbon.Tests
         Choose(dlg, "Beam");
         Find<TextBox>(dlg, "MaxNumber").Text = "9";
         timer.Start();
-        Find<Button>(dlg, "CrateRibbon").PerformClick();
+        Find<Button>(dlg, "CreateRibbon").PerformClick();
         Assert.True(shown);
         Assert.False(dlg.m_createRibbon);
         Assert.Empty(dlg.menuSelected);
