@@ -89,8 +89,8 @@ namespace RuntimeRibbon
     }
     private void IxraRixLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
-      // UseShellExecute must be true on .NET 8 so the URL opens in the default browser; otherwise
-      // it would be started as an executable and fail.
+      // UseShellExecute opens the address in the default browser; otherwise it would be started
+      // as an executable and fail.
       System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(e.Link.LinkData as string) { UseShellExecute = true });
     }
   }
